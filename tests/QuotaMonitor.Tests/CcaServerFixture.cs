@@ -15,7 +15,7 @@ namespace QuotaMonitor.Tests
         public const string Password = "secret";
 
         public readonly string Folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-        readonly int port;
+        public readonly int Port;
         readonly ServiceHost host;
 
         public CcaServerFixture()
@@ -23,14 +23,14 @@ namespace QuotaMonitor.Tests
             Directory.CreateDirectory(Folder);
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
-            port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            host = Server.Open(new Server(User, Password, Folder), port);
+            host = Server.Open(new Server(User, Password, Folder), Port);
         }
 
         EndpointAddress Address(string service)
         {
-            return new EndpointAddress("http://127.0.0.1:" + port + "/" + service);
+            return new EndpointAddress("http://127.0.0.1:" + Port + "/" + service);
         }
 
         public CcaServiceClient Service()
