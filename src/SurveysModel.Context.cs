@@ -25,5 +25,8 @@ namespace QuotaMonitor
     
         public virtual DbSet<AskiaData> AskiaData { get; set; }
         public virtual DbSet<AskiaInterview> AskiaInterview { get; set; }
+        public virtual DbSet<Surveys> Surveys { get; set; }
+        public virtual DbSet<SurveysQuestions> SurveysQuestions { get; set; }
+        public virtual DbSet<SurveysQuestionsResponses> SurveysQuestionsResponses { get; set; }
     }
 }
