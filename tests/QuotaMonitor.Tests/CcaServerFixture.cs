@@ -5,6 +5,7 @@ namespace QuotaMonitor.Tests
     using System.Net;
     using System.Net.Sockets;
     using System.ServiceModel;
+    using System.Threading;
     using CcaServer;
     using QuotaMonitor.CcaServiceReference;
 
@@ -16,7 +17,7 @@ namespace QuotaMonitor.Tests
 
         public readonly string Folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
         public readonly int Port;
-        readonly ServiceHost host;
+        ServiceHost host;
 
         public CcaServerFixture()
         {
@@ -25,7 +26,17 @@ namespace QuotaMonitor.Tests
             listener.Start();
             Port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            host = Server.Open(new Server(User, Password, Folder), Port);
+            OnOwnThread(() => host = Server.Open(new Server(User, Password, Folder), Port));
+        }
+
+        /// <summary>Mono's ServiceHost leaves an ambient transaction on the thread that opens it, completed on Close,
+        /// after which every SQLite connection opened on that thread fails: the host opens and closes on threads of
+        /// its own, away from the test threads.</summary>
+        static void OnOwnThread(ThreadStart action)
+        {
+            var thread = new Thread(action);
+            thread.Start();
+            thread.Join();
         }
 
         EndpointAddress Address(string service)
@@ -63,7 +74,7 @@ namespace QuotaMonitor.Tests
 
         public void Dispose()
         {
-            host.Close();
+            OnOwnThread(host.Close);
             Directory.Delete(Folder, true);
         }
     }
