@@ -39,11 +39,11 @@ namespace CcaServer
         readonly Dictionary<string, string> locks = new Dictionary<string, string>();
         readonly HashSet<Tuple<string, string>> registrations = new HashSet<Tuple<string, string>>();
 
-        /// <summary>The stored objects whose id is in ids, by id; all of them when ids is null or empty.</summary>
+        /// <summary>The stored objects that ids selects, by id.</summary>
         T[] Get<T>(string token, int[] ids)
         {
             Check(token);
-            return stores[typeof(T)].Where(stored => ids == null || ids.Length == 0 || ids.Contains(stored.Key)).Select(stored => (T)stored.Value).ToArray();
+            return stores[typeof(T)].Where(stored => Selected(ids, stored.Key)).Select(stored => (T)stored.Value).ToArray();
         }
 
         /// <summary>objid 0 stores obj under the next free id and hands that id back; a stored objid is replaced.</summary>

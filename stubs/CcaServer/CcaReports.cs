@@ -21,7 +21,7 @@ namespace CcaServer
         public getReportsResponse getReports(getReportsRequest request)
         {
             Check(request.token);
-            return new getReportsResponse(0, Catalogue.Where(report => request.ids == null || request.ids.Length == 0 || request.ids.Contains(report.id)).ToArray());
+            return new getReportsResponse(0, Catalogue.Where(report => Selected(request.ids, report.id)).ToArray());
         }
 
         public Task<getReportsResponse> getReportsAsync(getReportsRequest request) => Task.FromResult(getReports(request));

@@ -48,6 +48,12 @@ namespace CcaServer
             return ++lastNumber;
         }
 
+        /// <summary>The rule of the get calls: ids selects by id, and null or empty selects all.</summary>
+        static bool Selected(int[] ids, int id)
+        {
+            return ids == null || ids.Length == 0 || Array.IndexOf(ids, id) >= 0;
+        }
+
         bool Live(string token)
         {
             DateTime end;
