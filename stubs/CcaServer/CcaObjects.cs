@@ -35,7 +35,7 @@ namespace CcaServer
         };
 
         readonly Dictionary<Type, SortedDictionary<int, object>> stores = Kinds.ToDictionary(kind => kind, kind => new SortedDictionary<int, object>());
-        /// <summary>The token that holds each locked object, by "objType/objId".</summary>
+        /// <summary>The token that holds each locked object, by "objType/objId"; a token that is no longer live holds none.</summary>
         readonly Dictionary<string, string> locks = new Dictionary<string, string>();
         readonly HashSet<Tuple<string, string>> registrations = new HashSet<Tuple<string, string>>();
 
@@ -169,7 +169,7 @@ namespace CcaServer
             Check(token);
             var key = objType + "/" + objId;
             string holder;
-            if (locks.TryGetValue(key, out holder) && holder != token)
+            if (locks.TryGetValue(key, out holder) && holder != token && Live(holder))
             {
                 return 1;
             }

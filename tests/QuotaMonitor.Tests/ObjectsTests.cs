@@ -56,6 +56,9 @@ namespace QuotaMonitor.Tests
             Assert.Equal(0, objects.RequestLock(other, "Survey", "8", "write"));
             Assert.Equal(0, objects.UnlockObj(token, "Survey", "7"));
             Assert.Equal(0, objects.RequestLock(other, "Survey", "7", "write"));
+
+            service.LogOut(other);
+            Assert.Equal(0, objects.RequestLock(token, "Survey", "7", "write"));
         }
 
         [Fact]
