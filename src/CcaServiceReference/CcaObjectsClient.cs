@@ -1,6 +1,3 @@
-using QuotaMonitor.CcaServiceReference;
-using System.ServiceModel;
-using System.Xml.Serialization;
 namespace QuotaMonitor.CcaServiceReference
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
