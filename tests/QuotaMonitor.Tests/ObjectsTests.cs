@@ -5,7 +5,7 @@ namespace QuotaMonitor.Tests
     using QuotaMonitor.CcaServiceReference;
     using Xunit;
 
-    /// <summary>Jobs 4 to 7: configuration objects, locks, event registrations and supervision.</summary>
+    /// <summary>Configuration objects, locks, event registrations and supervision.</summary>
     public class ObjectsTests : IClassFixture<CcaServerFixture>
     {
         readonly CcaServerFixture server;

@@ -6,7 +6,7 @@ namespace QuotaMonitor.Tests
     using QuotaMonitor.CcaServiceReference;
     using Xunit;
 
-    /// <summary>Jobs 8 and 9: run a report and fetch its result, pass JSON requests.</summary>
+    /// <summary>Run a report and fetch its result, pass JSON requests.</summary>
     public class ReportsTests : IClassFixture<CcaServerFixture>
     {
         readonly CcaServerFixture server;

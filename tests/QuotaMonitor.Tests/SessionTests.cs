@@ -7,7 +7,7 @@ namespace QuotaMonitor.Tests
     using QuotaMonitor.CcaServiceReference;
     using Xunit;
 
-    /// <summary>Jobs 1 to 3: sign in and keep a session, read the server's facts, fetch an application file.</summary>
+    /// <summary>Sign in and keep a session, read the server's facts, fetch an application file.</summary>
     public class SessionTests : IClassFixture<CcaServerFixture>
     {
         readonly CcaServerFixture server;

@@ -5,7 +5,7 @@ namespace QuotaMonitor.Tests
     using System.Linq;
     using Xunit;
 
-    /// <summary>Jobs 10 and 11: write and read the survey database through SurveysEntities, on a new SQLite file.</summary>
+    /// <summary>Write and read the survey database through SurveysEntities, on a new SQLite file.</summary>
     public class SurveysTests
     {
         static readonly DateTime Created = new DateTime(2026, 12, 1, 9, 30, 0);
